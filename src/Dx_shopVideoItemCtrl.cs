@@ -51,7 +51,6 @@ public class Dx_shopVideoItemCtrl : MonoBehaviour
             {
                 DXAdTool.Instance.ShowTips("已经拥有双倍金币了！");
             }
-            Upgrade.SpendLife();
             return;
         }
         if (DXAdTool.Instance == null) return;
